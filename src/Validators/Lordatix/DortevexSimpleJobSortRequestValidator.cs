@@ -35,7 +35,7 @@ namespace admin_web.Application.Validators.Lordatix
             RuleFor(request => request.Phone)
                 .Must(x => !string.IsNullOrWhiteSpace(x))
                 .WithMessage(x => "전화번호는 필수입니다")
-                .Must(x => int.TryParse(x, out var value) && value > 0)
+                .Must(x => int.TryParse(x, System.Globalization.NumberStyles.None, null, out var value) && value > 0)
                 .WithMessage(x => "전화번호가 올바르지 않습니다");
 
             //배송금액 Not null & 0 초과 인지

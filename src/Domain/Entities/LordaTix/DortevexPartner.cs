@@ -1,0 +1,9 @@
+namespace admin_web.Domain.Entities.LordaTix
+{
+    /// <summary>
+    /// Rider (partner) record.
+    /// </summary>
+    public class DortevexPartner
+    {
+    }
+}
