@@ -24,8 +24,8 @@ namespace admin_web.Application.Validators
         {
             bool valid = true;
 
-            //공백 제거
-            value = value.Trim();
+            //공백 제거 (없는 값은 빈 문자열로 보아 invalid)
+            value = value?.Trim() ?? string.Empty;
             //Json 파싱시도 실패는 invalid
             try {
                 // The result is ignored. Only whether this call throws matters, and any exception

@@ -72,12 +72,13 @@ namespace admin_web.Application.Tests
         [InlineData("  [1, 2]  ", true)]
         [InlineData("42", false)]
         [InlineData("{\"a\": ", false)]
-        public void JsonValidator_AcceptsOnlyObjectsAndArrays(string text, bool valid)
+        [InlineData(null, false)]
+        public void JsonValidator_AcceptsOnlyObjectsAndArrays(string? text, bool valid)
         {
             var validator = new InlineValidator<DortevexChargerUserPointRequest>();
             validator.RuleFor(x => x.Memo).SetValidator(new JsonValidator<DortevexChargerUserPointRequest>(new SystemTextJsonSerializer()));
 
-            var errors = Errors(validator, new DortevexChargerUserPointRequest { Memo = text });
+            var errors = Errors(validator, new DortevexChargerUserPointRequest { Memo = text! });
             if (valid) Assert.Empty(errors);
             else Assert.Equal("Memo must be json string.", Assert.Single(errors));
         }

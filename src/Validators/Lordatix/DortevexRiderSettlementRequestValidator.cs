@@ -7,9 +7,8 @@ namespace admin_web.Application.Validators.Lordatix
     public class DortevexRiderSettlementRequestValidator : AbstractValidator<DortevexRiderSettlementRequest>
     {
         /// <summary>
-        /// AccountNo is declared twice with the same check and message, so a blank account number
-        /// is reported twice. Amount must be above zero. BankName and Memo must each contain at
-        /// least one non-whitespace character.
+        /// Amount must be above zero. AccountNo, BankName and Memo must each contain at least one
+        /// non-whitespace character.
         /// </summary>
         public DortevexRiderSettlementRequestValidator()
         {
@@ -27,11 +26,6 @@ namespace admin_web.Application.Validators.Lordatix
             RuleFor(request => request.BankName)
                 .Must(x => !string.IsNullOrWhiteSpace(x))
                 .WithMessage(x => "은행명은 필수 입니다.");
-
-            //계좌번호 수신하는지
-            RuleFor(request => request.AccountNo)
-                .Must(x => !string.IsNullOrWhiteSpace(x))
-                .WithMessage(x => "계좌번호는 필수 입니다.");
 
             //메모 수신하는지
             RuleFor(request => request.Memo)
