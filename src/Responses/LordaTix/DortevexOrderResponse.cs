@@ -84,7 +84,7 @@ namespace admin_web.Application.Responses.LordaTix
         /// collection must be loaded or assigned before reading this or the properties built on it.
         /// </summary>
         public DortevexOrderDetail Detail { get { return Details.FirstOrDefault(); } }
-        public DortevexOrderPack? Packing { get { return Detail?.Packing ?? null; } }
+        public DortevexOrderPack? Packing { get { return Detail?.Packing; } }
 
         public DortevexOrderJson? additional_info { get; set; }
         public int? feeCorp { get; set; }
